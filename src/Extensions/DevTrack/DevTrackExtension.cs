@@ -77,7 +77,7 @@ namespace Codice.Extensions.DevTrack
 
       if( changeSet != null )
       {
-        return ExtensionServices.GetTaskNumberFromBranch( changeSet.Branch, mConfig.BranchPrefix ).ToString();
+        return Util.GetTaskNumberFromBranch( changeSet.Branch, mConfig.BranchPrefix ).ToString();
       }
 
       return null;
