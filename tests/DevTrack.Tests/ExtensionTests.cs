@@ -9,16 +9,24 @@ namespace DevTrack.Tests
     public class ExtensionTests
     {
         /// <summary>
-        /// Creates the extension as the host does, from a configuration whose services are at
-        /// serverUrl.
+        /// A configuration whose services are at serverUrl.
         /// </summary>
-        internal static DevTrackExtension CreateExtension(string serverUrl, ExtensionWorkingMode mode)
+        internal static DevTrackExtensionConfiguration Config(string serverUrl)
         {
             DevTrackExtensionConfiguration config = new DevTrackExtensionConfiguration();
             config.BranchPrefix = "task";
-            config.WorkingMode = mode;
             config.DTLinkPlusUrl = serverUrl + "/LinkPlusWebService/WSDTIncident.asmx";
             config.VersionLinkServiceUrl = serverUrl + "/VersionLinkService/VersionLinkService.asmx";
+            return config;
+        }
+
+        /// <summary>
+        /// Creates the extension as the host does, from a configuration file for serverUrl.
+        /// </summary>
+        internal static DevTrackExtension CreateExtension(string serverUrl, ExtensionWorkingMode mode)
+        {
+            DevTrackExtensionConfiguration config = Config(serverUrl);
+            config.WorkingMode = mode;
             DevTrackExtension.Configfile = Path.GetTempFileName();
             DevTrackExtensionConfiguration.Save(DevTrackExtension.Configfile, config);
             return new DevTrackExtension();
@@ -35,6 +43,24 @@ namespace DevTrack.Tests
 
             CmExtensionException e = Assert.Throws<CmExtensionException>(() => extension.GetTaskConfiguration("4x"));
             Assert.Contains("INVALID_TASK", e.Message);
+        }
+
+        [Fact]
+        public void ConfigurationComesBackAsSaved()
+        {
+            DevTrackExtensionConfiguration config = Config("http://devtrack.example:81");
+            config.WorkingMode = ExtensionWorkingMode.Branch;
+            config.ProjectId = "Tools";
+            string file = Path.GetTempFileName();
+
+            DevTrackExtensionConfiguration.Save(file, config);
+            DevTrackExtensionConfiguration loaded = DevTrackExtensionConfiguration.Load(file);
+
+            Assert.Equal(config.BranchPrefix, loaded.BranchPrefix);
+            Assert.Equal(ExtensionWorkingMode.Branch, loaded.WorkingMode);
+            Assert.Equal(config.DTLinkPlusUrl, loaded.DTLinkPlusUrl);
+            Assert.Equal(config.VersionLinkServiceUrl, loaded.VersionLinkServiceUrl);
+            Assert.Equal("Tools", loaded.ProjectId);
         }
 
         [Fact]
