@@ -1,5 +1,5 @@
+using System;
 using System.IO;
-using System.Windows.Forms;
 using Codice.Client.Extension;
 using Codice.Extensions.DevTrack;
 using Xunit;
@@ -64,25 +64,25 @@ namespace DevTrack.Tests
         }
 
         [Fact]
-        public void TaskInfoControlShowsTheIssue()
+        public void SettingsPageSavesAndTestsThePanelsValues()
         {
-            DevTrackIssue issue = new DevTrackIssue();
-            issue.Id = "12";
-            issue.Title = "Crash";
-            issue.Status = "Open";
-            issue.Owner = "Ann";
-            issue.AssignedByPerson = "Bob";
-            issue.Description = "It fails";
+            DevTrackExtension.Configfile = Path.GetTempFileName();
+            DevtrackGuiConfiguration settings = new DevtrackGuiConfiguration();
+            BaseConfigurationPanel panel = settings.GetConfigurationPanel();
 
-            TaskInfoControl control = new TaskInfoControl();
-            control.SetTaskInfo(issue);
+            panel.Controls["ProjectId"].Text = "Tools";
+            panel.Controls["WorkingMode"].Text = "Branch";
+            settings.SaveConfiguration();
 
-            Assert.Equal("12", control.Controls.Find("IdField", true)[0].Text);
-            Assert.Equal("Crash", control.Controls.Find("TitleField", true)[0].Text);
-            Assert.Equal("Bob", control.Controls.Find("AssignedField", true)[0].Text);
-            Assert.Equal("It fails", control.Controls.Find("DescriptionField", true)[0].Text);
-            Assert.Equal("Open", control.Controls.Find("StatusField", true)[0].Text);
-            Assert.Equal("Ann", control.Controls.Find("OwnerField", true)[0].Text);
+            bool loadOk;
+            DevTrackExtensionConfiguration saved = (DevTrackExtensionConfiguration)ExtensionServices.LoadConfig(
+                DevTrackExtension.Configfile, typeof(DevTrackExtensionConfiguration), out loadOk);
+            Assert.True(loadOk);
+            Assert.Equal("Tools", saved.ProjectId);
+            Assert.Equal(ExtensionWorkingMode.Branch, saved.WorkingMode);
+
+            panel.Controls["DTLinkPlusUrl"].Text = "http://127.0.0.1:1/LinkPlusWebService/WSDTIncident.asmx";
+            Assert.ThrowsAny<Exception>(() => settings.TestConfiguration());
         }
     }
 }

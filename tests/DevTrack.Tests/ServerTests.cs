@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using System.Xml;
 using Codice.Client.Extension;
 using Codice.Extensions.DevTrack;
@@ -8,6 +9,10 @@ using Xunit;
 
 namespace DevTrack.Tests
 {
+    class PanelContainer : Panel, IExtensionContainer
+    {
+    }
+
     [Collection("server")]
     public class ServerTests
     {
@@ -50,6 +55,26 @@ namespace DevTrack.Tests
                          tasks[1].Description);
             Assert.Null(tasks[2]);
             Assert.Null(tasks[3]);
+        }
+
+        [Fact]
+        public void PanelShowsTheLoadedIssue()
+        {
+            DevTrackExtension extension = ExtensionTests.CreateExtension(mServer.Url, ExtensionWorkingMode.Task);
+            PanelContainer container = new PanelContainer();
+
+            extension.SetParentContainer(container);
+            extension.LoadTask(new string[] { "35" }, "default");
+
+            Control panel = Assert.IsType<TaskInfoControl>(Assert.Single(container.Controls.Cast<Control>()));
+            Assert.Equal("35", panel.Controls.Find("IdField", true)[0].Text);
+            Assert.Equal("Checkin dialog loses the comment", panel.Controls.Find("TitleField", true)[0].Text);
+            Assert.Equal("Bob Jones", panel.Controls.Find("AssignedField", true)[0].Text);
+            Assert.Equal("2026-11-05", panel.Controls.Find("StartDateField", true)[0].Text);
+            Assert.Equal("Needs review", panel.Controls.Find("StatusPgField", true)[0].Text);
+            Assert.Equal("Open", panel.Controls.Find("StatusField", true)[0].Text);
+            Assert.Equal("2026-11-02", panel.Controls.Find("DateAssignedField", true)[0].Text);
+            Assert.Equal("Ann Smith", panel.Controls.Find("OwnerField", true)[0].Text);
         }
 
         [Theory]

@@ -153,6 +153,7 @@ namespace Codice.Extensions.DevTrack
         mInfoControl = new TaskInfoControl();
         mInfoControl.SetParentExtension(this);
         mInfoControl.Dock = DockStyle.Fill;
+        container.Controls.Add(mInfoControl);
     }
 
     /// <summary>
@@ -174,6 +175,9 @@ namespace Codice.Extensions.DevTrack
                     continue;
 
                 ret[t] = mHandler.GetTaskById(int.Parse(id[t]));
+
+                if (mInfoControl != null)
+                    mInfoControl.SetTaskInfo(ret[t] as DevTrackIssue);
             }
             catch (System.Exception e)
             {
