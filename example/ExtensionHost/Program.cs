@@ -158,11 +158,7 @@ namespace ExtensionHost
             };
             Button save = new Button();
             save.Text = "Save";
-            save.Click += delegate
-            {
-                settings.SaveConfiguration();
-                status.Text = "Saved";
-            };
+            save.Click += delegate { settings.SaveConfiguration(); };
             Label help = new Label();
             help.AutoSize = true;
             help.Text = "Help: " + settings.GetHelpURI();

@@ -21,7 +21,6 @@ namespace Codice.Extensions.DevTrack
 			foreach ( Label label in new Label[] { OwnerField, DateAssignedField, StatusField } )
 			{
 				label.Dock = DockStyle.Top;
-				label.AutoEllipsis = true;
 				this.Controls.Add(label);
 			}
 		}
