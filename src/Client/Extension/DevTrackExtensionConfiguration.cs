@@ -21,15 +21,13 @@ namespace Codice.Client.Extension
       DevTrackExtensionConfiguration target = new DevTrackExtensionConfiguration();
       try
       {
-        // Read the file
-        FileStream reader = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read);
-
-        // Deserialize it
-        var serializer = new XmlSerializer(typeof(DevTrackExtensionConfiguration));
-        target = (DevTrackExtensionConfiguration)serializer.Deserialize(reader);
-
-        // Close the file
-        reader.Close();
+        // Read the file; the using block closes it, also when deserializing throws
+        using (FileStream reader = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read))
+        {
+          // Deserialize it
+          var serializer = new XmlSerializer(typeof(DevTrackExtensionConfiguration));
+          target = (DevTrackExtensionConfiguration)serializer.Deserialize(reader);
+        }
       }
       catch
       {
