@@ -131,10 +131,9 @@ namespace Codice.Extensions.DevTrack
             // Close flushes the writer; reading the StringWriter before this can return truncated
             // XML.
             w.Close();
-            string sXml = sw.ToString();
 
             // Done
-            return sXml;
+            return sw.ToString();
 		}
 
 		/// <summary>

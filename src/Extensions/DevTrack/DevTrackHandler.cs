@@ -110,7 +110,7 @@ namespace Codice.Extensions.DevTrack
 
             // Parse throws with the service's message when ErrorType is not "0"; that throw is the
             // only failure signal.
-            Boolset ret = BoolsetParser.Parse(result2);
+            BoolsetParser.Parse(result2);
     }
 
     /// <summary>
@@ -125,7 +125,7 @@ namespace Codice.Extensions.DevTrack
             string result = ChangeGenerator.GenerateXmlForChangesets(new PlasticChangeset[] { changeset }, taskIds, mConfig);
             string result2 = mDevTrackScmService.UpdateChange(result);
 
-            Boolset ret = BoolsetParser.Parse(result2);
+            BoolsetParser.Parse(result2);
 	}
     /// <summary>
     /// Wrapper function to allow changesets to be deleted
@@ -138,7 +138,7 @@ namespace Codice.Extensions.DevTrack
             // Changeset ids above int.MaxValue wrap on this cast.
             string result = mDevTrackScmService.DeleteChange((int)changesetId);            
 
-            Boolset ret = BoolsetParser.Parse(result);
+            BoolsetParser.Parse(result);
 	}
     }
 }

@@ -23,8 +23,7 @@ namespace Codice.Extensions.DevTrack
 			// A name no longer than the prefix yields null rather than an empty id.
 			if ( branchName.Length > configuredBranchPreffix.Length )
 			{
-				string taskId = branchName.Substring( configuredBranchPreffix.Length );
-				return taskId;
+				return branchName.Substring( configuredBranchPreffix.Length );
 			}
 
 			return null;
