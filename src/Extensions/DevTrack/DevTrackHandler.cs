@@ -105,12 +105,12 @@ namespace Codice.Extensions.DevTrack
       if(changesets == null || mDevTrackScmService == null )
         return;
             
-            string result = ChangeGenerator.GenerateXmlForChangesets( changesets, taskIds, mConfig );
-            string result2 = mDevTrackScmService.AddChange(result);
+            string changeSetXml = ChangeGenerator.GenerateXmlForChangesets( changesets, taskIds, mConfig );
+            string result = mDevTrackScmService.AddChange(changeSetXml);
 
             // Parse throws with the service's message when ErrorType is not "0"; that throw is the
             // only failure signal.
-            BoolsetParser.Parse(result2);
+            BoolsetParser.Parse(result);
     }
 
     /// <summary>
@@ -122,10 +122,10 @@ namespace Codice.Extensions.DevTrack
         if (mDevTrackScmService == null)
             return;
 
-            string result = ChangeGenerator.GenerateXmlForChangesets(new PlasticChangeset[] { changeset }, taskIds, mConfig);
-            string result2 = mDevTrackScmService.UpdateChange(result);
+            string changeSetXml = ChangeGenerator.GenerateXmlForChangesets(new PlasticChangeset[] { changeset }, taskIds, mConfig);
+            string result = mDevTrackScmService.UpdateChange(changeSetXml);
 
-            BoolsetParser.Parse(result2);
+            BoolsetParser.Parse(result);
 	}
     /// <summary>
     /// Wrapper function to allow changesets to be deleted
